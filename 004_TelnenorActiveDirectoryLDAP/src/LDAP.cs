@@ -10,6 +10,7 @@ using NPOI.POIFS.FileSystem;
 using NPOI.HPSF;
 using System.Reflection;
 using System.Collections;
+using DirectoryEntry = System.DirectoryServices.DirectoryEntry;
 
 namespace Telnenor.ActiveDirectoryLDAP
 {
@@ -18,7 +19,7 @@ namespace Telnenor.ActiveDirectoryLDAP
         /// <summary>
         /// The ROOT LDAP path.
         /// </summary>
-        static DirectoryEntry ROOT = new DirectoryEntry("LDAP://directory-host.example");
+        static DirectoryEntry ROOT = new DirectoryEntry(System.Configuration.ConfigurationManager.AppSettings["LdapRoot"] ?? "LDAP://directory-host.example");
 
         /// <summary>
         /// Gets the AD users.
