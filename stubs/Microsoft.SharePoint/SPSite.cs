@@ -72,9 +72,21 @@ namespace Microsoft.SharePoint
         {
             Title = title;
             Items = new SPListItemCollection(this);
+            Properties = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            FieldSchemas = new List<string>();
+            XmlDocuments = new List<string>();
         }
 
         public string Title { get; private set; }
+
+        /// <summary>The list's properties by name, as UpdateList sets them.</summary>
+        public Dictionary<string, string> Properties { get; private set; }
+
+        /// <summary>The schema (a Field element) of each field added to the list.</summary>
+        public List<string> FieldSchemas { get; private set; }
+
+        /// <summary>The content type XML documents kept with the list.</summary>
+        public List<string> XmlDocuments { get; private set; }
 
         public SPListItemCollection Items { get; private set; }
 
@@ -159,6 +171,12 @@ namespace Microsoft.SharePoint
         }
 
         public SPList ParentList { get; private set; }
+
+        /// <summary>The internal names of the fields the item has a value of.</summary>
+        public ICollection<string> FieldNames
+        {
+            get { return Values.Keys; }
+        }
 
         public int ID
         {
