@@ -139,6 +139,9 @@ public class ListsServiceTests
             "<Field Name='Status_0bc9ea27'>Postponed (Waiting for Dates)</Field><Field Name='Lead Resource'>" + id + ";#" + alias + "</Field></Method></Batch>"));
 
         MTCEngagement engagement = new ScheduleDataSharePointDataContext(new Uri(Site)).MTCEngagements.Single(m => m.Customer == customer);
+        // Takes its items out again, so that the sample items stay the lists' only ones for the other tests.
+        client.UpdateListItems("MTC Engagements", Xml("<Batch><Method ID='1' Cmd='Delete'><Field Name='ID'>" + engagement.ID + "</Field></Method></Batch>"));
+        client.UpdateListItems("ResourceData", Xml("<Batch><Method ID='1' Cmd='Delete'><Field Name='ID'>" + id + "</Field></Method></Batch>"));
 
         Assert.Equal(Status0bc9ea27.PostponedWaitingForDates, engagement.Status);
         var lead = engagement.Lead;
