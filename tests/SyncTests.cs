@@ -13,6 +13,7 @@ public class SyncTests
 {
     private const string Site = "http://127.0.0.1:18080";
     private static readonly string Exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../006_SharePointListSync/bin/Debug/net48/SharePointListSync.exe"));
+    private static readonly string Db = Path.Combine(Path.GetDirectoryName(Exe), "Schedule.db");
     private readonly Lists client = new Lists { Url = Site + "/_vti_bin/Lists.asmx" };
 
     // Posts one New or Update method and gives the item's ID.
@@ -24,19 +25,24 @@ public class SyncTests
         return int.Parse(row.GetAttribute("ows_ID"));
     }
 
+    private static Schedule Open()
+    {
+        return new Schedule(new SqliteConnection("Data Source=" + Db));
+    }
+
     private static ScheduleData[] Sync(int itemId)
     {
         Process sync = Process.Start(new ProcessStartInfo("mono", "\"" + Exe + "\" " + Site) { UseShellExecute = false });
         sync.WaitForExit();
         Assert.Equal(0, sync.ExitCode);
-        using (Schedule db = new Schedule(new SqliteConnection("Data Source=" + Path.Combine(Path.GetDirectoryName(Exe), "Schedule.db"))))
+        using (Schedule db = Open())
             return db.ScheduleData.AsEnumerable().Where(r => r.ItemID == itemId).ToArray();
     }
 
     [Fact]
     public void SyncCopiesTheListsAndUpdatesRowsOnTheNextRun()
     {
-        File.Delete(Path.Combine(Path.GetDirectoryName(Exe), "Schedule.db"));
+        File.Delete(Db);
         string alias = "r" + Guid.NewGuid().ToString("N").Substring(0, 8);
         int lead = Post("ResourceData", "New", "<Field Name='Title'>" + alias + "</Field>");
         int room = Post("RoomData", "New", "<Field Name='Title'>Hall 9</Field>");
@@ -62,7 +68,7 @@ public class SyncTests
         Assert.Null(row.TEQRecd);
         Assert.Equal("ws", row.WorkspaceLink);
         Assert.NotNull(row.UpdatedOn);
-        using (Schedule db = new Schedule(new SqliteConnection("Data Source=" + Path.Combine(Path.GetDirectoryName(Exe), "Schedule.db"))))
+        using (Schedule db = Open())
         {
             Assert.Equal(alias, db.Resources.AsEnumerable().Single(r => r.ResId == lead).ResourceAlias);
             Assert.Equal("Hall 9", db.Rooms.AsEnumerable().Single(r => r.RoomId == room).RoomDesc);
