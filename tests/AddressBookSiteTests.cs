@@ -141,5 +141,8 @@ public class AddressBookSiteTests
         Assert.Equal(new[] { "Mail", "", "b", "d" }, Rows(sheet));
 
         Assert.Equal(new[] { "Name|Mail" }, Rows(Export.getWorkbook("[(Name)(Mail)]", new ArrayList { 0, 1 }).GetSheetAt(0)));
+
+        // The advanced search sends values percent-encoded, as a name with parentheses needs.
+        Assert.Equal(new[] { "Name", "", "Luca Verdi (EXT)" }, Rows(Export.getWorkbook("[(Name)][(Luca%20Verdi%20%28EXT%29)]", new ArrayList { 0 }).GetSheetAt(0)));
     }
 }

@@ -83,10 +83,11 @@ namespace Telnenor.ActiveDirectoryLDAP
 
                 string[] rows = row.Split(')');
 
+                // Values come percent-encoded, so a '(', ')' or ']' in them does not split the row.
                 for (int j = 0; j != rows.Length - 1; j++)
                 {
                     if (columns.Contains(j))
-                        bodyhead.CreateCell(innerCellPos++).SetCellValue(rows[j].Remove(0, 1));
+                        bodyhead.CreateCell(innerCellPos++).SetCellValue(Uri.UnescapeDataString(rows[j].Remove(0, 1)));
                 }
 
                 // Reset so every data row fills its cells from column 0, keeping cells under their

@@ -36,7 +36,7 @@
         for (var i = 0; i < abSearchShown.length; i++) {
             args += '[';
             for (var c = 0; c < abSearchColumns.length; c++)
-                args += '(' + abSearchShown[i][abSearchColumns[c]] + ')';
+                args += '(' + encodeURIComponent(abSearchShown[i][abSearchColumns[c]]).replace(/\(/g, '%28').replace(/\)/g, '%29') + ')';
             args += ']';
         }
         SP.UI.ModalDialog.showModalDialog({ url: '/_layouts/exportPage.aspx', title: 'Export', args: args, width: 500, height: 300 });
