@@ -12,7 +12,7 @@ using Xunit;
 public class SyncTests
 {
     private const string Site = "http://127.0.0.1:18080";
-    private static readonly string Exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../006_SharePointListSync/bin/Debug/net48/SharePointListSync.exe"));
+    private static readonly string Exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../SharePointListSync/bin/Debug/net48/SharePointListSync.exe"));
     private static readonly string Db = Path.Combine(Path.GetDirectoryName(Exe), "Schedule.db");
     private readonly Lists client = new Lists { Url = Site + "/_vti_bin/Lists.asmx" };
 
