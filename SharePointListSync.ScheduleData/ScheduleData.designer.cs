@@ -64,37 +64,37 @@ namespace SharePointListSync
 		}
         private System.DateTime? _Modified = default(System.DateTime?);
 		
-		[FieldAttribute("End Date_0c6123bb", FieldType.DateTime, Id = "045aa9e3-3266-44a6-a62d-0680a78c1f12", Storage = "_EndDate1")]
-		public System.DateTime? EndDate1
+		[FieldAttribute("End Date_0c6123bb", FieldType.DateTime, Id = "045aa9e3-3266-44a6-a62d-0680a78c1f12", Storage = "_EndDate")]
+		public System.DateTime? EndDate
 		{
-			get { return _EndDate1; }
+			get { return _EndDate; }
 			set
 			{
-				if (_EndDate1 != value)
+				if (_EndDate != value)
 				{
-					SendPropertyChanging("EndDate1");
-					_EndDate1 = value;
-					SendPropertyChanged("EndDate1");
+					SendPropertyChanging("EndDate");
+					_EndDate = value;
+					SendPropertyChanged("EndDate");
 				}
 			}
 		}
-        private System.DateTime? _EndDate1;
+        private System.DateTime? _EndDate;
 		
-		[FieldAttribute("Start Date 2_8b73557", FieldType.DateTime, Id = "0179d062-2db1-4f6e-9293-170b174b07a1", Storage = "_StartDate1")]
-		public System.DateTime? StartDate1
+		[FieldAttribute("Start Date 2_8b73557", FieldType.DateTime, Id = "0179d062-2db1-4f6e-9293-170b174b07a1", Storage = "_StartDate2")]
+		public System.DateTime? StartDate2
 		{
-			get { return _StartDate1; }
+			get { return _StartDate2; }
 			set
 			{
-				if (_StartDate1 != value)
+				if (_StartDate2 != value)
 				{
-					SendPropertyChanging("StartDate1");
-					_StartDate1 = value;
-					SendPropertyChanged("StartDate1");
+					SendPropertyChanging("StartDate2");
+					_StartDate2 = value;
+					SendPropertyChanged("StartDate2");
 				}
 			}
 		}
-        private System.DateTime? _StartDate1;
+        private System.DateTime? _StartDate2;
 		
 		[FieldAttribute("Internal Call Date_6", FieldType.DateTime, Id = "7ea400a5-617f-41c3-b3fe-6b3db191adfc", Storage = "_InternalCallDate")]
 		public System.DateTime? InternalCallDate
@@ -151,21 +151,21 @@ namespace SharePointListSync
 		}
         private System.DateTime? _OOSentDt;
 		
-		[FieldAttribute("End Date 2_644ab2f3", FieldType.DateTime, Id = "84eb7bfb-3603-4d65-86dc-c0f766b0c9e2", Storage = "_Enddate2")]
-		public System.DateTime? Enddate2
+		[FieldAttribute("End Date 2_644ab2f3", FieldType.DateTime, Id = "84eb7bfb-3603-4d65-86dc-c0f766b0c9e2", Storage = "_EndDate2")]
+		public System.DateTime? EndDate2
 		{
-			get { return _Enddate2; }
+			get { return _EndDate2; }
 			set
 			{
-				if (_Enddate2 != value)
+				if (_EndDate2 != value)
 				{
-					SendPropertyChanging("Enddate2");
-					_Enddate2 = value;
-					SendPropertyChanged("Enddate2");
+					SendPropertyChanging("EndDate2");
+					_EndDate2 = value;
+					SendPropertyChanged("EndDate2");
 				}
 			}
 		}
-        private System.DateTime? _Enddate2;
+        private System.DateTime? _EndDate2;
 		
 		[FieldAttribute("InTool_673e4200", FieldType.Boolean, Id = "a405131b-1d9b-4bab-ad92-bc19525aeca2", Storage = "_InTool")]
 		public bool? InTool
@@ -263,21 +263,21 @@ namespace SharePointListSync
 		}
         private EngagementTypeDe51a3e1 _EngType;
 		
-		[FieldAttribute("Start Date_10dd48a7", FieldType.DateTime, Id = "42f9945f-2129-418e-bd11-3c3041356a4f", Storage = "_StartDate12")]
-		public System.DateTime? StartDate12
+		[FieldAttribute("Start Date_10dd48a7", FieldType.DateTime, Id = "42f9945f-2129-418e-bd11-3c3041356a4f", Storage = "_StartDate")]
+		public System.DateTime? StartDate
 		{
-			get { return _StartDate12; }
+			get { return _StartDate; }
 			set
 			{
-				if (_StartDate12 != value)
+				if (_StartDate != value)
 				{
-					SendPropertyChanging("StartDate12");
-					_StartDate12 = value;
-					SendPropertyChanged("StartDate12");
+					SendPropertyChanging("StartDate");
+					_StartDate = value;
+					SendPropertyChanged("StartDate");
 				}
 			}
 		}
-        private System.DateTime? _StartDate12;
+        private System.DateTime? _StartDate;
 		
 		[FieldAttribute("Customer Call Date_3", FieldType.DateTime, Id = "3d0801b1-1c8a-4038-b56b-ad146f352079", Storage = "_CustomerCallDate")]
 		public System.DateTime? CustomerCallDate
@@ -311,21 +311,21 @@ namespace SharePointListSync
 		}
         private string _AccountRep;
 		
-		[FieldAttribute("TEQ Sent Date_348499", FieldType.DateTime, Id = "6d956a7c-55cd-4b62-8e36-1186998c4d36", Storage = "_TEWSentDt")]
-		public System.DateTime? TEWSentDt
+		[FieldAttribute("TEQ Sent Date_348499", FieldType.DateTime, Id = "6d956a7c-55cd-4b62-8e36-1186998c4d36", Storage = "_TEQSentDt")]
+		public System.DateTime? TEQSentDt
 		{
-			get { return _TEWSentDt; }
+			get { return _TEQSentDt; }
 			set
 			{
-				if (_TEWSentDt != value)
+				if (_TEQSentDt != value)
 				{
-					SendPropertyChanging("TEWSentDt");
-					_TEWSentDt = value;
-					SendPropertyChanged("TEWSentDt");
+					SendPropertyChanging("TEQSentDt");
+					_TEQSentDt = value;
+					SendPropertyChanged("TEQSentDt");
 				}
 			}
 		}
-        private System.DateTime? _TEWSentDt;
+        private System.DateTime? _TEQSentDt;
 		
 		[FieldAttribute("DocLink_a2f8aed2", FieldType.Text, Id = "de432d9c-398c-4166-933c-2ed15f42a38b", Storage = "_DocLink")]
 		public string DocLink
