@@ -22,7 +22,7 @@ namespace SharePointListSync {
 		
 		private System.Nullable<System.DateTime> _EndDate;
 		
-		private System.Nullable<System.DateTime> _StartDate;
+		private System.Nullable<System.DateTime> _StartDt2;
 		
 		private System.Nullable<System.DateTime> _IntCallDt;
 		
@@ -118,16 +118,16 @@ namespace SharePointListSync {
 			}
 		}
 		
-		[global::GarviVel.SharePoint.Linq.FieldAttribute(Name="Start Date 2_8b73557", Id="0179d062-2db1-4f6e-9293-170b174b07a1", Storage="_StartDate", FieldType=global::GarviVel.SharePoint.Linq.FieldType.DateTime)]
-		public System.Nullable<System.DateTime> StartDate {
+		[global::GarviVel.SharePoint.Linq.FieldAttribute(Name="Start Date 2_8b73557", Id="0179d062-2db1-4f6e-9293-170b174b07a1", Storage="_StartDt2", FieldType=global::GarviVel.SharePoint.Linq.FieldType.DateTime)]
+		public System.Nullable<System.DateTime> StartDt2 {
 			get {
-				return this._StartDate;
+				return this._StartDt2;
 			}
 			set {
-				if ((this._StartDate != value)) {
-					this.SendPropertyChanging("StartDate");
-					this._StartDate = value;
-					this.SendPropertyChanged("StartDate");
+				if ((this._StartDt2 != value)) {
+					this.SendPropertyChanging("StartDt2");
+					this._StartDt2 = value;
+					this.SendPropertyChanged("StartDt2");
 				}
 			}
 		}
@@ -633,7 +633,7 @@ namespace SharePointListSync {
 			}
 		}
 		
-		public SharePointList<ResourceData> ResAlias {
+		public SharePointList<ResourceData> ResourceData {
 			get {
 				return this.GetList<ResourceData>();
 			}

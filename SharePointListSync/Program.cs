@@ -22,7 +22,7 @@ namespace SharePointListSync
             {
                 db.ExecuteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schedule.sql")));
 
-                foreach (var item in lists.ResAlias)
+                foreach (var item in lists.ResourceData)
                 {
                     long id = item.ID;
                     Row(db.Resources, r => r.ResId == id, () => new Resources { ResId = id }).ResourceAlias = item.Alias;
@@ -47,7 +47,7 @@ namespace SharePointListSync
                     row.Rep = item.Rep;
                     row.StartDate = item.StartDt;
                     row.EndDate = item.EndDate;
-                    row.StartDt2 = item.StartDate;
+                    row.StartDt2 = item.StartDt2;
                     row.EndDt2 = item.EndDt2;
                     row.Room = item.Rm == null ? null : item.Rm.Room;
                     row.Room2 = item.Rm2 == null ? null : item.Rm2.Room;

@@ -35,7 +35,7 @@ public class ListQueryTests
         Assert.True(engagement.IntCall);
         Assert.False(engagement.InTool);
         Assert.Equal(new DateTime(2024, 5, 1, 9, 30, 0), engagement.StartDt);
-        Assert.Equal(new DateTime(2024, 5, 3), engagement.StartDate);
+        Assert.Equal(new DateTime(2024, 5, 3), engagement.StartDt2);
         Assert.Null(engagement.EndDate);
         Assert.NotNull(engagement.Modified);
         Assert.Equal("1.0", engagement.Version);
