@@ -19,7 +19,7 @@ namespace Telnenor.ActiveDirectoryLDAP.Layouts
     {
         protected UIVersionedContent UIVersionedContent1;
         protected HtmlInputHidden hiddenField;
-        protected UserControl mcp;
+        protected MultiColumnPicker mcp;
         protected HtmlAnchor exportButton;
         protected HtmlAnchor advancedSearch;
         protected ListFormPageTitle ListFormPageTitle1;
@@ -42,7 +42,7 @@ namespace Telnenor.ActiveDirectoryLDAP.Layouts
 
             retriveDataCode += "   var dialogArgsValue = window.frameElement.dialogArgs;";
 
-            retriveDataCode += "   document.getElementById('" + hiddenField.ClientID.ToString() + "').value = dialogArgsValue;";
+            retriveDataCode += "   document.getElementById('" + hiddenField.ClientID + "').value = dialogArgsValue;";
 
             retriveDataCode += "}";
 
@@ -61,8 +61,8 @@ namespace Telnenor.ActiveDirectoryLDAP.Layouts
         /// </summary>
         void advancedSearch_ServerClick(object sender, EventArgs e)
         {
-            (mcp as MultiColumnPicker).populateColumns(Export.getHeadColumns(hiddenField.Value));
-            (mcp as MultiColumnPicker).Visible = true;
+            mcp.populateColumns(Export.getHeadColumns(hiddenField.Value));
+            mcp.Visible = true;
         }
 
         /// <summary>
@@ -75,10 +75,10 @@ namespace Telnenor.ActiveDirectoryLDAP.Layouts
 
             // The picker is visible only after advanced search has filled it; otherwise every
             // header column is exported.
-            if ((mcp as MultiColumnPicker).Visible)
-                columns = (mcp as MultiColumnPicker).getSelectedColumnsIndex();
+            if (mcp.Visible)
+                columns = mcp.getSelectedColumnsIndex();
             else
-                columns = (mcp as MultiColumnPicker).getAllColumnsIndex(Export.getHeadColumns(hiddenField.Value));
+                columns = mcp.getAllColumnsIndex(Export.getHeadColumns(hiddenField.Value));
 
             HSSFWorkbook workbook = Export.getWorkbook(hiddenField.Value, columns);
 
