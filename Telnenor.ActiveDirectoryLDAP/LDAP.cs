@@ -4,13 +4,8 @@ using System.Collections.Generic;
 using System.DirectoryServices;
 using System.Linq;
 using System.Web;
-using NPOI.HSSF.UserModel;
-using NPOI.SS.UserModel;
-using NPOI.POIFS.FileSystem;
-using NPOI.HPSF;
 using System.Reflection;
 using System.Collections;
-using DirectoryEntry = System.DirectoryServices.DirectoryEntry;
 
 namespace Telnenor.ActiveDirectoryLDAP
 {
@@ -26,13 +21,9 @@ namespace Telnenor.ActiveDirectoryLDAP
         /// </summary>
         public static IEnumerable<User> GetADUsers()
         {
-            IEnumerable<User> query;
-
             // ToList runs the directory search once, so the cached result does not query again
             // when enumerated.
-            query = new DirectorySource<User>(ROOT, SearchScope.Subtree).Where(usr => usr.Name == "*").ToList().OrderBy(user => user.Name);
-
-            return query;
+            return new DirectorySource<User>(ROOT, SearchScope.Subtree).Where(usr => usr.Name == "*").ToList().OrderBy(user => user.Name);
         }
 
         /// <summary>
